@@ -1,5 +1,21 @@
 namespace Resources
 {
+    static class Program
+    {
+        [System.STAThread]
+        static void Main(string[] args)
+        {
+            EmbeddedAssemblyLoader.RegisterResourceResolver();
+            if (args.Length == 1 && string.Equals(args[0], "/s", System.StringComparison.OrdinalIgnoreCase))
+            {
+                foreach (var screen in System.Windows.Forms.Screen.AllScreens)
+                    new global::ColorDeskerSS.MainForm(screen.Bounds).Show();
+                System.Windows.Forms.Application.Run();
+            }
+            else if (args.Length == 2 && string.Equals(args[0], "/p", System.StringComparison.OrdinalIgnoreCase))
+                System.Windows.Forms.Application.Run(new global::ColorDeskerSS.MainForm(new System.IntPtr(long.Parse(args[1]))));
+        }
+    }
     class EmbeddedAssemblyLoader
     {
         private static readonly System.Reflection.Assembly embeddedAssembly;
@@ -14,7 +30,7 @@ namespace Resources
                     if (name == resourceName)
                     {
                         var stream = assembly.GetManifestResourceStream(name);
-                        var bytes = StreamDecompressor.Decompress(stream);
+                        var bytes = global::AppResources.PayloadReader.ReadPayload(stream);
                         embeddedAssembly = System.Reflection.Assembly.Load(bytes);
                         return;
                     }
@@ -55,7 +71,7 @@ object sender, System.ResolveEventArgs args)
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(ResourceKeys.GetKey(1), typeof(AppResources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(global::AppResources.StringTable.ReadString(1), typeof(AppResources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -77,7 +93,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(72), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(72), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -85,7 +101,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(91), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(91), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -93,7 +109,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(110), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(110), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -101,7 +117,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(121), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(121), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -109,7 +125,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(138), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(138), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -117,7 +133,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(149), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(149), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -125,21 +141,21 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(156), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(156), resourceCulture);
             }
         }
         internal static string AutoUpdaterNotExist_Message
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(195), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(195), resourceCulture);
             }
         }
         internal static System.Drawing.Bitmap ChangeWallpaper1
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(250), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(250), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -147,7 +163,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(283), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(283), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -155,14 +171,14 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(306), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(306), resourceCulture);
             }
         }
         internal static System.Drawing.Bitmap Downloaded
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(369), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(369), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -170,7 +186,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(390), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(390), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -178,7 +194,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(401), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(401), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -186,7 +202,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(420), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(420), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -194,7 +210,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(437), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(437), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -202,14 +218,14 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(448), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(448), resourceCulture);
             }
         }
         internal static System.Drawing.Bitmap Love1
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(469), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(469), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -217,21 +233,21 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(480), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(480), resourceCulture);
             }
         }
         internal static string MessageToColorDeskerTeam
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(501), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(501), resourceCulture);
             }
         }
         internal static System.Drawing.Bitmap MoreInfo1
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(550), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(550), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -239,7 +255,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(569), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(569), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -247,21 +263,21 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(590), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(590), resourceCulture);
             }
         }
         internal static string NoUpdatesAvailable
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(647), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(647), resourceCulture);
             }
         }
         internal static System.Drawing.Bitmap Offline
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(684), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(684), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -269,7 +285,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(699), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(699), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -277,21 +293,21 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(716), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(716), resourceCulture);
             }
         }
         internal static string RegisterScreensaverHotkey_ErrorMessage
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(771), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(771), resourceCulture);
             }
         }
         internal static System.Drawing.Bitmap Startup
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(848), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(848), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -299,7 +315,7 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(863), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(863), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -307,14 +323,14 @@ object sender, System.ResolveEventArgs args)
         {
             get
             {
-                return ResourceManager.GetString(ResourceKeys.GetKey(880), resourceCulture);
+                return ResourceManager.GetString(global::AppResources.StringTable.ReadString(880), resourceCulture);
             }
         }
         internal static System.Drawing.Bitmap Upgrade1
         {
             get
             {
-                object obj = ResourceManager.GetObject(ResourceKeys.GetKey(927), resourceCulture);
+                object obj = ResourceManager.GetObject(global::AppResources.StringTable.ReadString(927), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
