@@ -59,7 +59,7 @@ int GetWindowLong(Window window, int index) {
 }
 
 int SetWindowLong(Window window, int index, long value) {
-	int i = style_slot(window), previous = GetWindowLong(window, index);
+	int i = style_slot(window), previous = i < 64 ? (int)styles[i].value : 0;
 	if (i < 64)
 		styles[i].value = value;
 	return previous;

@@ -63,9 +63,9 @@ namespace ScreenSaver.Tests {
 			return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
 		}
 
-		// Raises an event the way the control itself does, through its protected On… method.
-		protected static void Raise(object control, string method, EventArgs e) {
-			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+		// Raises an event the way the component itself does, through its protected On… method.
+		protected static void Raise(object component, string method, EventArgs e) {
+			component.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(component, new object[] { e });
 		}
 
 		protected static MouseEventArgs Mouse(int x, int y) {
@@ -91,7 +91,7 @@ namespace ScreenSaver.Tests {
 			var first = picture.Image.Size;
 			Assert.Contains(first, Sizes);
 			for (int tick = 0; tick < 30 && picture.Image.Size == first; tick++)
-				typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(timer, new object[] { EventArgs.Empty });
+				Raise(timer, "OnTick", EventArgs.Empty);
 			Assert.Equal(Sizes.Single(size => size != first), picture.Image.Size);
 		}
 	}
