@@ -94,6 +94,22 @@ namespace ScreenSaver.Tests {
 				Raise(timer, "OnTick", EventArgs.Empty);
 			Assert.Equal(Sizes.Single(size => size != first), picture.Image.Size);
 		}
+
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void WithoutAnImageToShowItStaysOpenAndBlank(bool folderHoldsAFile) {
+			var form = new MainForm(Screen.PrimaryScreen.Bounds);
+			if (folderHoldsAFile) {
+				string path = (string)Field(form, "path");
+				Directory.CreateDirectory(path);
+				File.WriteAllText(Path.Combine(path, "desktop.ini"), "[.ShellClassInfo]");
+			}
+			form.Show();
+			Assert.Null(((PictureBox)Field(form, "pictureBox1")).Image);
+			Assert.False(((Timer)Field(form, "timer1")).Enabled);
+			Assert.False(form.IsDisposed);
+		}
 	}
 
 	public class ClosingTests : FormTest {

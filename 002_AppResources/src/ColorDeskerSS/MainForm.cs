@@ -53,14 +53,14 @@ namespace ColorDeskerSS {
 		/// The registry interval is in seconds: "30" gives 30000 ms. A missing value falls back to
 		/// "20" (20000 ms), and a non-numeric one to 5000 ms.
 		/// </summary>
-		private void MainForm_Load(object sender, EventArgs e) {Cursor.Hide();TopMost = true;foreach (var Imagefile in Directory.EnumerateFiles(path, "*.*", SearchOption.TopDirectoryOnly)) ImabeList.Add(Imagefile);var index = rnd.Next(0, ImabeList.Count);pictureBox1.Image = Image.FromFile(ImabeList[index]);timer1.Enabled=(true);RegistryKey key = (Registry.CurrentUser.OpenSubKey(REGPATH, true) ?? Registry.CurrentUser.CreateSubKey(REGPATH));if (key != null)interval = (string)key.GetValue("interval", "20");int _interval = 0;if (int.TryParse(interval, out _interval))timer1.Interval = _interval * 1000;else timer1.Interval = 5000;}
+		private void MainForm_Load(object sender, EventArgs e) {Cursor.Hide();TopMost = true;if (Directory.Exists(path))foreach (var Imagefile in Directory.EnumerateFiles(path, "*.*", SearchOption.TopDirectoryOnly)) try {using (Image.FromFile(Imagefile)) ImabeList.Add(Imagefile);} catch (OutOfMemoryException) {}var index = rnd.Next(0, ImabeList.Count);if (ImabeList.Count > 0) {pictureBox1.Image = Image.FromFile(ImabeList[index]);timer1.Enabled=(true);}using (RegistryKey key = (Registry.CurrentUser.OpenSubKey(REGPATH, true) ?? Registry.CurrentUser.CreateSubKey(REGPATH)))if (key != null)interval = (string)key.GetValue("interval", "20");int _interval = 0;if (int.TryParse(interval, out _interval))timer1.Interval = _interval * 1000;else timer1.Interval = 5000;}
 		private void EventClose(object sender, EventArgs e) {Close();}
-		private void MainForm_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {EventClose(sender, e);}
+		private void MainForm_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {if (!PrvCheck)EventClose(sender, e);}
 		/// <summary>
 		/// Ends the whole application, not just this form.
 		/// </summary>
 		private void Close() {Application.Exit();}
-		private void MainForm_KeyDown(object sender, KeyEventArgs e) {EventClose(sender, e);}
+		private void MainForm_KeyDown(object sender, KeyEventArgs e) {if (!PrvCheck)EventClose(sender, e);}
 
 		private void timer1_Tick(object sender, EventArgs e) {
 			// Image.FromFile keeps the file open until the image is disposed. The old image is
