@@ -18,10 +18,10 @@ namespace ColorDeskerSS {
 		string interval = "20";
 
 		//cursor check
-		Point p1 = new Point();
+		Point lastMousePosition = new Point();
 
 
-		List<string> ImabeList = new List<string>();
+		List<string> ImageFiles = new List<string>();
 		string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\ColorDesker\Wallpapers\";
 		Random rnd = new Random();
 
@@ -53,21 +53,21 @@ namespace ColorDeskerSS {
 		/// The registry interval is in seconds: "30" gives 30000 ms. A missing value falls back to
 		/// "20" (20000 ms), and a non-numeric one to 5000 ms.
 		/// </summary>
-		private void MainForm_Load(object sender, EventArgs e) {Cursor.Hide();TopMost = true;if (Directory.Exists(path))foreach (var Imagefile in Directory.EnumerateFiles(path, "*.*", SearchOption.TopDirectoryOnly)) try {using (Image.FromFile(Imagefile)) ImabeList.Add(Imagefile);} catch (OutOfMemoryException) {}var index = rnd.Next(0, ImabeList.Count);if (ImabeList.Count > 0) {pictureBox1.Image = Image.FromFile(ImabeList[index]);timer1.Enabled=(true);}using (RegistryKey key = (Registry.CurrentUser.OpenSubKey(REGPATH, true) ?? Registry.CurrentUser.CreateSubKey(REGPATH)))if (key != null)interval = (string)key.GetValue("interval", "20");int _interval = 0;if (int.TryParse(interval, out _interval))timer1.Interval = _interval * 1000;else timer1.Interval = 5000;}
-		private void EventClose(object sender, EventArgs e) {Close();}
+		private void MainForm_Load(object sender, EventArgs e) {Cursor.Hide();TopMost = true;if (Directory.Exists(path))foreach (var Imagefile in Directory.EnumerateFiles(path, "*.*", SearchOption.TopDirectoryOnly)) try {using (Image.FromFile(Imagefile)) ImageFiles.Add(Imagefile);} catch (OutOfMemoryException) {}var index = rnd.Next(0, ImageFiles.Count);if (ImageFiles.Count > 0) {pictureBox1.Image = Image.FromFile(ImageFiles[index]);timer1.Enabled=(true);}using (RegistryKey key = (Registry.CurrentUser.OpenSubKey(REGPATH, true) ?? Registry.CurrentUser.CreateSubKey(REGPATH)))if (key != null)interval = (string)key.GetValue("interval", "20");int _interval = 0;if (int.TryParse(interval, out _interval))timer1.Interval = _interval * 1000;else timer1.Interval = 5000;}
+		private void EventClose(object sender, EventArgs e) {ExitApplication();}
 		private void MainForm_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e) {if (!PrvCheck)EventClose(sender, e);}
 		/// <summary>
 		/// Ends the whole application, not just this form.
 		/// </summary>
-		private void Close() {Application.Exit();}
+		private void ExitApplication() {Application.Exit();}
 		private void MainForm_KeyDown(object sender, KeyEventArgs e) {if (!PrvCheck)EventClose(sender, e);}
 
 		private void timer1_Tick(object sender, EventArgs e) {
 			// Image.FromFile keeps the file open until the image is disposed. The old image is
 			// only dropped here, and the GC.Collect below reclaims it.
 			pictureBox1.Image = null;
-			var index = rnd.Next(0, ImabeList.Count);
-			pictureBox1.Image = Image.FromFile(ImabeList[index]);
+			var index = rnd.Next(0, ImageFiles.Count);
+			pictureBox1.Image = Image.FromFile(ImageFiles[index]);
 			GC.Collect();
 
 		}
@@ -76,11 +76,11 @@ namespace ColorDeskerSS {
 		/// The first event only records the position. After that, movement of more than 5 pixels on
 		/// either axis closes.
 		/// </summary>
-		private void MainForm_MouseMove(object sender, MouseEventArgs e) {if (!PrvCheck) {if (!p1.IsEmpty)if (Math.Abs(p1.X - e.X) > 5 || Math.Abs(p1.Y - e.Y) > 5)EventClose(sender, e);p1 = e.Location;} }
+		private void MainForm_MouseMove(object sender, MouseEventArgs e) {if (!PrvCheck) {if (!lastMousePosition.IsEmpty)if (Math.Abs(lastMousePosition.X - e.X) > 5 || Math.Abs(lastMousePosition.Y - e.Y) > 5)EventClose(sender, e);lastMousePosition = e.Location;} }
 		private void pictureBox1_MouseMove(object sender, MouseEventArgs e) {
 			if (!PrvCheck) {
-				if (!p1.IsEmpty)if (Math.Abs(p1.X - e.X) > 5 || Math.Abs(p1.Y - e.Y) > 5)EventClose(sender, e);
-				p1 = e.Location;
+				if (!lastMousePosition.IsEmpty)if (Math.Abs(lastMousePosition.X - e.X) > 5 || Math.Abs(lastMousePosition.Y - e.Y) > 5)EventClose(sender, e);
+				lastMousePosition = e.Location;
 			}
 		}
 
