@@ -70,35 +70,35 @@ namespace AppResources {
         }
         
         internal static string ReadString(int offset) {
-            int index = 0;
+            int length = 0;
             if (((StringTable.data[offset] & 128) 
                         == 0)) {
-                index = StringTable.data[offset];
+                length = StringTable.data[offset];
                 offset += 1;
             }
             else {
                 if (((StringTable.data[offset] & 64) 
                             == 0)) {
-                    index = ((StringTable.data[offset] & ~128) 
+                    length = ((StringTable.data[offset] & ~128) 
                                 * 256);
-                    index = (index + StringTable.data[(offset + 1)]);
+                    length = (length + StringTable.data[(offset + 1)]);
                     offset += 2;
                 }
                 else {
-                    index = ((StringTable.data[offset] & ~192) 
+                    length = ((StringTable.data[offset] & ~192) 
                                 * 16777216);
-                    index = (index + (StringTable.data[(offset + 1)] 
+                    length = (length + (StringTable.data[(offset + 1)] 
                                     * 65536));
-                    index = (index + (StringTable.data[(offset + 2)] 
+                    length = (length + (StringTable.data[(offset + 2)] 
                                     * 256));
-                    index = (index + StringTable.data[(offset + 3)]);
+                    length = (length + StringTable.data[(offset + 3)]);
                     offset += 4;
                 }
             }
-            if ((index < 1)) {
+            if ((length < 1)) {
                 return string.Empty;
             }
-            string text = System.Text.Encoding.Unicode.GetString(StringTable.data, offset, index);
+            string text = System.Text.Encoding.Unicode.GetString(StringTable.data, offset, length);
             return String.Intern(text);
         }
     }
